@@ -4,13 +4,13 @@ using System.Runtime.InteropServices;
 namespace AAOLib
 {
   /// <summary>
-  /// Event source interface: InterfaceType(2) makes it dispatch-only, so the component calls these
+  /// Event source interface: InterfaceIsIDispatch makes it dispatch-only, so the component calls these
   /// members by DispId and never by vtable order.
   /// </summary>
   [ComImport]
-  [TypeLibType(4096)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable)]
   [Guid("5F8C2836-5779-40ED-8FF2-898BDA0B7F34")]
-  [InterfaceType(2)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   public interface _IAAO_Events
   {
     /// <summary>
